@@ -1,5 +1,3 @@
-using Obsalin.Shared;
-using Serenity.ComponentModel;
 
 namespace Obsalin
 {
