@@ -16,6 +16,7 @@ namespace Obsalin
         public String Password { get; set; } = "Password";
         public String IsSaveOnlyHasPhone { get; set; } = "Save only leads that have a phone";
         public String Interval { get; set; } = "Interval";
+        public String GetList { get; set; } = "Get list";
         public String GetDetail { get; set; } = "Get detail";
         public String NextPage { get; set; } = "Next page";
         public String Seconds { get; set; } = "seconds";

@@ -68,10 +68,10 @@ namespace Obsalin.Tests
                 Fields());
             var tr = UiStrings.Current;
             Assert.Equal(new[] { tr.Options, tr.Options, tr.Filters, tr.Login, tr.Username, tr.Password, tr.IsSaveOnlyHasPhone,
-                    tr.Interval, tr.NextPage, tr.Seconds, tr.FilterBlockedUrls, tr.ResetDefault },
+                    tr.Interval, tr.GetList, tr.NextPage, tr.GetDetail, tr.Seconds, tr.FilterBlockedUrls, tr.ResetDefault },
                 new[] { form.Text, Text("TabOptions"), Text("TabFilters"), Text("LblLogin"), Text("LblUsername"),
-                    Text("LblPassword"), Text("IsSaveOnlyHasPhone"), Text("LblInterval"), Text("LblIntervalNextPage"),
-                    Text("LblSecond3"), Text("LblFilterUrls"), Text("BtnReset") });
+                    Text("LblPassword"), Text("IsSaveOnlyHasPhone"), Text("LblInterval"), Text("LblIntervalList"),
+                    Text("LblIntervalNextPage"), Text("LblIntervalDetail"), Text("LblSecond3"), Text("LblFilterUrls"), Text("BtnReset") });
             Assert.Contains(form, App.TranslateForms);
         }
 
