@@ -6,7 +6,7 @@ namespace Obsalin;
 
 public class OlxShowroomAddress
 {
-    private string pw;
+    private string _pincode;
 
     /// <summary>
     /// Unlike the other members, this name starts with a capital letter, so code that matches
@@ -16,81 +16,81 @@ public class OlxShowroomAddress
     {
         get
         {
-            return pw;
+            return _pincode;
         }
         set
         {
-            pw = value;
+            _pincode = value;
         }
     }
 
-    private string px;
+    private string _addressLine1;
 
     public string addressLine1
     {
         get
         {
-            return px;
+            return _addressLine1;
         }
         set
         {
-            px = value;
+            _addressLine1 = value;
         }
     }
 
-    private string py;
+    private string _addressLine2;
 
     public string addressLine2
     {
         get
         {
-            return py;
+            return _addressLine2;
         }
         set
         {
-            py = value;
+            _addressLine2 = value;
         }
     }
 
-    private string pz;
+    private string _locality;
 
     public string locality
     {
         get
         {
-            return pz;
+            return _locality;
         }
         set
         {
-            pz = value;
+            _locality = value;
         }
     }
 
-    private string qa;
+    private string _city;
 
     public string city
     {
         get
         {
-            return qa;
+            return _city;
         }
         set
         {
-            qa = value;
+            _city = value;
         }
     }
 
-    private string qb;
+    private string _state;
 
     public string state
     {
         get
         {
-            return qb;
+            return _state;
         }
         set
         {
-            qb = value;
+            _state = value;
         }
     }
 
@@ -98,31 +98,31 @@ public class OlxShowroomAddress
     /// The coordinates are kept as text, not numbers, so any numeric use needs parsing. A null or
     /// non-numeric value is stored without complaint.
     /// </summary>
-    private string qc;
+    private string _latitude;
 
     public string latitude
     {
         get
         {
-            return qc;
+            return _latitude;
         }
         set
         {
-            qc = value;
+            _latitude = value;
         }
     }
 
-    private string qd;
+    private string _longitude;
 
     public string longitude
     {
         get
         {
-            return qd;
+            return _longitude;
         }
         set
         {
-            qd = value;
+            _longitude = value;
         }
     }
 

@@ -9,59 +9,59 @@ namespace Obsalin;
 
 public class OlxUserData
 {
-    private string pd;
+    private string _about;
 
     public string about
     {
         get
         {
-            return pd;
+            return _about;
         }
         set
         {
-            pd = value;
+            _about = value;
         }
     }
 
-    private bool pe;
+    private bool _anonymous;
 
     public bool anonymous
     {
         get
         {
-            return pe;
+            return _anonymous;
         }
         set
         {
-            pe = value;
+            _anonymous = value;
         }
     }
 
-    private bool pf;
+    private bool _hasPhone;
 
     public bool has_phone
     {
         get
         {
-            return pf;
+            return _hasPhone;
         }
         set
         {
-            pf = value;
+            _hasPhone = value;
         }
     }
 
-    private int pg;
+    private int _id;
 
     public int id
     {
         get
         {
-            return pg;
+            return _id;
         }
         set
         {
-            pg = value;
+            _id = value;
         }
     }
 
@@ -69,45 +69,45 @@ public class OlxUserData
     /// This is null until assigned. Readers of the pictures must handle both a null array and an
     /// empty one.
     /// </summary>
-    private OlxUserImages[] ph;
+    private OlxUserImages[] _images;
 
     public OlxUserImages[] images
     {
         get
         {
-            return ph;
+            return _images;
         }
         set
         {
-            ph = value;
+            _images = value;
         }
     }
 
-    private bool pi;
+    private bool _isBanned;
 
     public bool is_banned
     {
         get
         {
-            return pi;
+            return _isBanned;
         }
         set
         {
-            pi = value;
+            _isBanned = value;
         }
     }
 
-    private bool pj;
+    private bool _isBusiness;
 
     public bool is_business
     {
         get
         {
-            return pj;
+            return _isBusiness;
         }
         set
         {
-            pj = value;
+            _isBusiness = value;
         }
     }
 
@@ -115,31 +115,31 @@ public class OlxUserData
     /// Nothing here links this flag, has_phone and the phone string, so a true flag can sit beside
     /// a null phone.
     /// </summary>
-    private bool pk;
+    private bool _isPhoneVisible;
 
     public bool is_phone_visible
     {
         get
         {
-            return pk;
+            return _isPhoneVisible;
         }
         set
         {
-            pk = value;
+            _isPhoneVisible = value;
         }
     }
 
-    private string pl;
+    private string _lang;
 
     public string lang
     {
         get
         {
-            return pl;
+            return _lang;
         }
         set
         {
-            pl = value;
+            _lang = value;
         }
     }
 
@@ -147,87 +147,87 @@ public class OlxUserData
     /// This is typed as object, so it holds whatever was assigned with no shape enforced. Callers
     /// must check its runtime type before use.
     /// </summary>
-    private object pm;
+    private object _locations;
 
     public object locations
     {
         get
         {
-            return pm;
+            return _locations;
         }
         set
         {
-            pm = value;
+            _locations = value;
         }
     }
 
-    private string pn;
+    private string _name;
 
     public string name
     {
         get
         {
-            return pn;
+            return _name;
         }
         set
         {
-            pn = value;
+            _name = value;
         }
     }
 
-    private bool po;
+    private bool _nameProvided;
 
     public bool name_provided
     {
         get
         {
-            return po;
+            return _nameProvided;
         }
         set
         {
-            po = value;
+            _nameProvided = value;
         }
     }
 
-    private string pp;
+    private string _phone;
 
     public string phone
     {
         get
         {
-            return pp;
+            return _phone;
         }
         set
         {
-            pp = value;
+            _phone = value;
         }
     }
 
-    private OlxShowroomAddress pq;
+    private OlxShowroomAddress _showroomAddress;
 
     public OlxShowroomAddress showroom_address
     {
         get
         {
-            return pq;
+            return _showroomAddress;
         }
         set
         {
-            pq = value;
+            _showroomAddress = value;
         }
     }
 
-    private string pr;
+    private string _verificationStatus;
 
     public string verification_status
     {
         get
         {
-            return pr;
+            return _verificationStatus;
         }
         set
         {
-            pr = value;
+            _verificationStatus = value;
         }
     }
 

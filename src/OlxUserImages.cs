@@ -7,59 +7,59 @@ namespace Obsalin;
 
 public class OlxUserImages
 {
-    private string ps;
+    private string _externalId;
 
     public string external_id
     {
         get
         {
-            return ps;
+            return _externalId;
         }
         set
         {
-            ps = value;
+            _externalId = value;
         }
     }
 
-    private int pt;
+    private int _height;
 
     public int height
     {
         get
         {
-            return pt;
+            return _height;
         }
         set
         {
-            pt = value;
+            _height = value;
         }
     }
 
-    private long pu;
+    private long _id;
 
     public long id
     {
         get
         {
-            return pu;
+            return _id;
         }
         set
         {
-            pu = value;
+            _id = value;
         }
     }
 
-    private string pv;
+    private string _url;
 
     public string url
     {
         get
         {
-            return pv;
+            return _url;
         }
         set
         {
-            pv = value;
+            _url = value;
         }
     }
 
