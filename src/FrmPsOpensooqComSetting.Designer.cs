@@ -197,7 +197,7 @@ namespace Obsalin
             this.Controls.Add(this.BtnReset);
             this.Controls.Add(this.Tab1);
             this.Name = "FrmPsOpensooqComSetting";
-            this.Load += new EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new EventHandler(this.FrmPsOpensooqComSetting_Load);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
             this.TabFilters.ResumeLayout(false);
