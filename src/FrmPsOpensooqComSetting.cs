@@ -75,8 +75,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            var cfg = new AppSettings();
-            SetCfg(cfg);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -141,7 +140,7 @@ namespace Obsalin
                     string prefix = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("鞑", 887855033), Module1.SERT("Ꞡ", 1310304137));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var p = Extensions.Split(FilterPhoneInitial.Text, Module1.SERT("Ꭼ", 272765847), StringSplitOptions.None).ToList().Select(item => prefix + item + Module1.SERT("\uF5C7\uF5C7", 327677375));
+                        var p = Extensions.Split(FilterPhoneInitial.Text, Module1.SERT("Ꭼ", 272765847), StringSplitOptions.None).Select(item => prefix + item + Module1.SERT("\uF5C7\uF5C7", 327677375));
                         s = string.Join(Module1.SERT("㔏㔃", 549860643), p);
                     }
                 }
